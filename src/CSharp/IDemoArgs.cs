@@ -1,0 +1,7 @@
+namespace EvdaVia.Demos
+{
+  public interface IDemoArgs
+  {
+    string GetString(string name);
+  }
+}
